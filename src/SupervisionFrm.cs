@@ -311,6 +311,7 @@ namespace Superviseur
             sql = "DELETE FROM ETATTERMINAUX";
             command = new SQLiteCommand(sql);
             command.Connection = m_dbConnection;
+            command.ExecuteNonQuery();
             m_dbConnection.Close();
         }
 
@@ -399,7 +400,7 @@ namespace Superviseur
             command.Parameters.AddWithValue("@Matdepose", "1");
             command.Parameters.AddWithValue("@dateDepose", DateTime.Now.ToString("yyyy-MM-dd"));
             command.Parameters.AddWithValue("@heureDepose", DateTime.Now.ToString("HH:mm:ss"));
-            command.Parameters.AddWithValue("@Process", "OK");
+            command.Parameters.AddWithValue("@process", "OK");
             SQLiteTransaction tr = m_dbConnection.BeginTransaction();
             DateTime dtn = DateTime.Now;
 

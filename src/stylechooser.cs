@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using Microsoft.Win32;
 using Infragistics.Win.Misc;
-using Infragistics.Win.AppStyling.Runtime;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win;
 using System.Drawing.Drawing2D;

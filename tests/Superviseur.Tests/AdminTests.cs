@@ -1,0 +1,70 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Superviseur.Tests
+{
+    public class AdminTests
+    {
+        [Theory]
+        [InlineData(typeof(Admin_Armoire), "Armoire", "ArmoireGrid", "Ajouter une armoire", "ID", "Code")]
+        [InlineData(typeof(Admin_Terminaux), "Terminaux", "TerminauxGrid", "Ajouter un terminal", "ID", "Code")]
+        [InlineData(typeof(Admin_Utilisateurs), "Utilisateurs", "UtilisateursGrid", "Ajouter un utilisateur", "Matricule", "Nom")]
+        public void Mettre_a_jour_writes_the_rows_added_edited_and_deleted(Type viewType, string table, string gridName, string addCaption, string key, string column)
+        {
+            string db = Ui.NewDatabase();
+            UserControl view = Ui.Show((UserControl)Activator.CreateInstance(viewType));
+            DataGridView grid = Ui.Get<DataGridView>(view, gridName);
+            Button add = view.Controls.OfType<Button>().Single(b => b.Text == addCaption);
+            add.PerformClick();
+            add.PerformClick();
+            Type(grid, 0, key, "1");
+            Type(grid, 0, column, "A");
+            Type(grid, 1, key, "2");
+            Type(grid, 1, column, "B");
+            Ui.Click(view, "UpdateBtn");
+            Assert.Equal("1A,2B", Ui.Scalar(db, "SELECT group_concat(" + key + " || " + column + ") FROM " + table));
+
+            Type(grid, 0, column, "Edité");
+            grid.ClearSelection();
+            grid.Rows[1].Selected = true;
+            typeof(DataGridView).GetMethod("ProcessDeleteKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Delete });
+            Ui.Click(view, "UpdateBtn");
+
+            Assert.Equal("1Edité", Ui.Scalar(db, "SELECT group_concat(" + key + " || " + column + ") FROM " + table));
+            Assert.Equal(1, Ui.Get<DataGridView>(Ui.Show((UserControl)Activator.CreateInstance(viewType)), gridName).RowCount);
+        }
+
+        /// <summary>Types into a cell as a user does, leaving the edit open.</summary>
+        static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+        }
+
+        [Fact]
+        public void A_column_width_saved_on_leaving_comes_back_in_a_new_view()
+        {
+            Ui.NewDatabase();
+            string preset = Path.Combine(Application.StartupPath, "preset", "armoire.xml");
+            File.Delete(preset);
+            Admin_Armoire armoire = Ui.Show(new Admin_Armoire());
+            Ui.Get<DataGridView>(armoire, "ArmoireGrid").Columns["Code"].Width = 321;
+            try
+            {
+                armoire.SavePreset();
+                Admin_Armoire again = Ui.Show(new Admin_Armoire());
+                Assert.Equal(321, Ui.Get<DataGridView>(again, "ArmoireGrid").Columns["Code"].Width);
+            }
+            finally
+            {
+                File.Delete(preset);
+            }
+        }
+    }
+}
