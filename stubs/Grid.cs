@@ -51,6 +51,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DisplayLayout = new UltraGridLayout(this);
             AllowUserToAddRows = false;
+            AllowUserToOrderColumns = true;
         }
 
         public UltraGridLayout DisplayLayout { get; }

@@ -69,7 +69,7 @@ namespace Superviseur.Tests
         [Fact]
         public void Information_Login_saves_a_new_password_only_when_both_entries_agree()
         {
-            Settings.Default.password = "admin";
+            Settings.Default.Reset();
             bool refused = false;
             Ui.AnswerDialog(dialog =>
             {
@@ -86,11 +86,12 @@ namespace Superviseur.Tests
                 Assert.True(refused);
                 Settings.Default.Reload();
                 Assert.Equal("secret", Settings.Default.password);
+                Assert.Equal("data source=suivi.s3db", Settings.Default.DefaultConnectionString);
+                Assert.Equal("Bleu", Settings.Default.DefaultStyle);
             }
             finally
             {
-                Settings.Default.password = "admin";
-                Settings.Default.Save();
+                Settings.Default.Reset();
             }
         }
     }

@@ -53,7 +53,7 @@ namespace Superviseur.Tests
         }
 
         [Fact]
-        public void Exporter_writes_the_rows_shown_into_the_Historique_sheet()
+        public void Exporter_writes_the_rows_shown_into_the_Historique_sheet_or_says_the_file_is_in_use()
         {
             Ui.NewDatabase(Suivi("'" + Ui.Day(0) + "'", "'KO'"));
             Visualisation_Suivi view = Ui.Show(new Visualisation_Suivi());
@@ -70,6 +70,12 @@ namespace Superviseur.Tests
                 Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), sheet);
                 Assert.Contains("KO", sheet);
             }
+
+            bool refused = false;
+            Ui.AnswerFileDialog("/proc/" + Path.GetFileName(file));
+            Ui.When(f => f.Modal && f.Text == "", message => { refused = true; message.Close(); });
+            view.Export();
+            Assert.True(refused);
         }
 
         static string Read(ZipArchive zip, string entry)
