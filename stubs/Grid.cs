@@ -51,7 +51,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DisplayLayout = new UltraGridLayout(this);
             AllowUserToAddRows = false;
-            AllowUserToOrderColumns = true;
         }
 
         public UltraGridLayout DisplayLayout { get; }
@@ -78,7 +77,12 @@ namespace Infragistics.Win.UltraWinGrid
         void List_ListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.Reset)
+            {
+                // The rows come back in the list's order: the sort shown is applied again.
+                if (SortedColumn != null)
+                    Sort(SortedColumn, SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
                 InitializeRows(0, RowCount);
+            }
             else if (e.ListChangedType == ListChangedType.ItemAdded)
                 InitializeRows(e.NewIndex, 1);
         }
@@ -88,8 +92,6 @@ namespace Infragistics.Win.UltraWinGrid
             for (int i = first; i < first + count && i < RowCount; i++)
             {
                 DataGridViewRow row = Rows[i];
-                if (row.IsNewRow)
-                    continue;
                 UltraGridRow gridRow = new UltraGridRow(row);
                 InitializeRow?.Invoke(this, new InitializeRowEventArgs(gridRow));
                 row.DefaultCellStyle.BackColor = gridRow.Appearance.BackColor;
@@ -111,7 +113,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal IEnumerable<DataGridViewRow> ShownRows()
         {
-            return Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow);
+            return Rows.Cast<DataGridViewRow>();
         }
 
         /// <summary>Shows a preview of the document, whose pages draw the captions and the rows as shown.</summary>

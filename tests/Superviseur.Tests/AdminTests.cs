@@ -48,18 +48,21 @@ namespace Superviseur.Tests
         }
 
         [Fact]
-        public void A_column_width_saved_on_leaving_comes_back_in_a_new_view()
+        public void A_column_width_and_sort_saved_on_leaving_come_back_in_a_new_view()
         {
-            Ui.NewDatabase();
+            Ui.NewDatabase("INSERT INTO Armoire VALUES (1, 'A', 'Hall')", "INSERT INTO Armoire VALUES (2, 'B', 'Quai')");
             string preset = Path.Combine(Application.StartupPath, "preset", "armoire.xml");
             File.Delete(preset);
             Admin_Armoire armoire = Ui.Show(new Admin_Armoire());
-            Ui.Get<DataGridView>(armoire, "ArmoireGrid").Columns["Code"].Width = 321;
+            DataGridView grid = Ui.Get<DataGridView>(armoire, "ArmoireGrid");
+            grid.Columns["Code"].Width = 321;
+            grid.Sort(grid.Columns["Code"], System.ComponentModel.ListSortDirection.Descending);
             try
             {
                 armoire.SavePreset();
-                Admin_Armoire again = Ui.Show(new Admin_Armoire());
-                Assert.Equal(321, Ui.Get<DataGridView>(again, "ArmoireGrid").Columns["Code"].Width);
+                grid = Ui.Get<DataGridView>(Ui.Show(new Admin_Armoire()), "ArmoireGrid");
+                Assert.Equal(321, grid.Columns["Code"].Width);
+                Assert.Equal("B", grid.Rows[0].Cells["Code"].Value);
             }
             finally
             {
