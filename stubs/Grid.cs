@@ -46,6 +46,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : DataGridView
     {
         bool initialized;
+        Label groupByBox;
+        DataGridViewColumn pressedHeader, groupByColumn;
 
         public UltraGrid()
         {
@@ -98,6 +100,56 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>Shows the group-by box along the grid's top, docked between the grid and what is above it.</summary>
+        internal void ShowGroupByBox()
+        {
+            if (groupByBox != null || Parent == null)
+                return;
+            groupByBox = new Label { Dock = DockStyle.Top, Height = 32, BorderStyle = BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleLeft, Text = DisplayLayout.GroupByBox.Prompt };
+            Parent.Controls.Add(groupByBox);
+            Parent.Controls.SetChildIndex(groupByBox, Parent.Controls.GetChildIndex(this) + 1);
+        }
+
+        /// <summary>Groups the rows by the column, ordered by it, or ends the grouping when it is null.</summary>
+        internal void GroupBy(DataGridViewColumn column)
+        {
+            groupByColumn = column;
+            if (groupByBox != null)
+                groupByBox.Text = column == null ? DisplayLayout.GroupByBox.Prompt : column.HeaderText;
+            if (column != null)
+                Sort(column, ListSortDirection.Ascending);
+            Invalidate();
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // A press gives the grid the keyboard, as it does any other control.
+            Focus();
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            pressedHeader = hit.Type == DataGridViewHitTestType.ColumnHeader ? Columns[hit.ColumnIndex] : null;
+            base.OnMouseDown(e);
+            if (hit.Type == DataGridViewHitTestType.Cell && DisplayLayout.Override.CellClickAction == CellClickAction.EditAndSelectText)
+                BeginEdit(true);
+        }
+
+        /// <summary>A header released over the group-by box groups the rows by its column.</summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (pressedHeader != null && groupByBox != null && groupByBox.Bounds.Contains(Left + e.X, Top + e.Y))
+                GroupBy(pressedHeader);
+            pressedHeader = null;
+        }
+
+        /// <summary>Draws a line under the last row of each group.</summary>
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            base.OnRowPostPaint(e);
+            int column = groupByColumn?.Index ?? -1;
+            if (column >= 0 && e.RowIndex + 1 < RowCount && !Equals(Rows[e.RowIndex].Cells[column].Value, Rows[e.RowIndex + 1].Cells[column].Value))
+                e.Graphics.FillRectangle(Brushes.DimGray, e.RowBounds.Left, e.RowBounds.Bottom - 3, e.RowBounds.Width, 3);
+        }
+
         /// <summary>Commits the cell and the row being edited into the bound list.</summary>
         public void UpdateData()
         {
@@ -121,7 +173,18 @@ namespace Infragistics.Win.UltraWinGrid
         {
             int next = 0;
             document.BeginPrint += (s, e) => next = 0;
-            document.PrintPage += (s, e) => next = PrintPage(e, next);
+            // Mono's preview draws each page on a bitmap of the paper's portrait size, so a
+            // landscape page is previewed on the paper turned.
+            document.QueryPageSettings += (s, e) =>
+            {
+                PaperSize paper = e.PageSettings.PaperSize;
+                if (document.PrintController.IsPreview && e.PageSettings.Landscape)
+                {
+                    e.PageSettings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+                    e.PageSettings.Landscape = false;
+                }
+            };
+            document.PrintPage += (s, e) => next = PrintPage(e, next, document.PrintController.IsPreview);
             using (Form preview = new Form())
             {
                 Button print = new Button { Text = "Imprimer", Dock = DockStyle.Top };
@@ -134,31 +197,46 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        int PrintPage(PrintPageEventArgs e, int next)
+        int PrintPage(PrintPageEventArgs e, int next, bool preview)
         {
+            // Mono's printer takes the positions and sizes of text in its page unit, a hundredth of
+            // an inch, as points: in points scaled to hundredths, text and lines agree. The
+            // preview's page has a pixel a hundredth of an inch.
+            if (!preview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
             List<DataGridViewColumn> columns = ShownColumns();
             List<DataGridViewRow> rows = ShownRows().ToList();
-            float scale = Math.Min(1f, e.MarginBounds.Width / (float)Math.Max(1, columns.Sum(c => c.Width)));
-            float height = Font.GetHeight(e.Graphics) + 4;
-            float y = e.MarginBounds.Top;
+            float y = e.MarginBounds.Top, height = Font.GetHeight(100) + 4;
             using (Font bold = new Font(Font, FontStyle.Bold))
-                PrintLine(e.Graphics, bold, columns.Select(c => c.HeaderText), columns, scale, e.MarginBounds.Left, ref y, height);
-            for (; next < rows.Count && y + height <= e.MarginBounds.Bottom; next++)
-                PrintLine(e.Graphics, Font, columns.Select(c => Convert.ToString(rows[next].Cells[c.Index].FormattedValue)), columns, scale, e.MarginBounds.Left, ref y, height);
+            using (Graphics screen = CreateGraphics())
+            {
+                // Each column as wide as on screen and as its caption, the whole within the margins.
+                List<float> widths = columns.Select(c => Math.Max(c.Width, screen.MeasureString(c.HeaderText, bold).Width + 8) * 100 / screen.DpiX).ToList();
+                float scale = Math.Min(1f, e.MarginBounds.Width / widths.Sum());
+                widths = widths.Select(w => w * scale).ToList();
+                PrintLine(e.Graphics, bold, columns.Select(c => c.HeaderText), widths, e.MarginBounds.Left, ref y, height);
+                for (; next < rows.Count && y + height <= e.MarginBounds.Bottom; next++)
+                    PrintLine(e.Graphics, Font, columns.Select(c => Convert.ToString(rows[next].Cells[c.Index].FormattedValue)), widths, e.MarginBounds.Left, ref y, height);
+            }
             e.HasMorePages = next < rows.Count;
             return next;
         }
 
-        static void PrintLine(Graphics g, Font font, IEnumerable<string> texts, List<DataGridViewColumn> columns, float scale, float x, ref float y, float height)
+        /// <summary>Draws a line of cells, each text kept inside its cell.</summary>
+        static void PrintLine(Graphics g, Font font, IEnumerable<string> texts, List<float> widths, float x, ref float y, float height)
         {
             int i = 0;
-            foreach (string text in texts)
-            {
-                float width = columns[i++].Width * scale;
-                g.DrawString(text, font, Brushes.Black, x + 2, y + 2);
-                g.DrawRectangle(Pens.Gray, x, y, width, height);
-                x += width;
-            }
+            using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap) { LineAlignment = StringAlignment.Center })
+                foreach (string text in texts)
+                {
+                    float width = widths[i++];
+                    g.DrawString(text, font, Brushes.Black, new RectangleF(x + 2, y, width - 4, height), format);
+                    g.DrawRectangle(Pens.Gray, x, y, width, height);
+                    x += width;
+                }
             y += height;
         }
     }
@@ -237,6 +315,8 @@ namespace Infragistics.Win.UltraWinGrid
                 };
                 grid.Parent.Controls.Add(addButton);
             }
+            if (ViewStyleBand == ViewStyleBand.OutlookGroupBy)
+                grid.ShowGroupByBox();
             grid.AllowUserToDeleteRows = Override.AllowDelete != DefaultableBoolean.False;
             grid.ReadOnly = Override.AllowUpdate == DefaultableBoolean.False;
             UltraGridColumn sorted = null;
@@ -374,8 +454,11 @@ namespace Infragistics.Win.UltraWinGrid
             Grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
-        /// <summary>The stand-in has no group-by box, so a band never holds group-by columns.</summary>
-        public void ClearGroupByColumns() { }
+        /// <summary>Ends the grouping; the rows keep the sort shown.</summary>
+        public void ClearGroupByColumns()
+        {
+            Grid?.GroupBy(null);
+        }
     }
 
     public class ColumnsCollection : KeyedCollection<string, UltraGridColumn>

@@ -48,6 +48,29 @@ namespace Superviseur.Tests
         }
 
         [Fact]
+        public void One_click_gives_the_grid_the_keyboard_and_edits_the_cell_with_its_text_selected()
+        {
+            string db = Ui.NewDatabase("INSERT INTO Terminaux VALUES (1, 'T1', 1)", "INSERT INTO Terminaux VALUES (2, 'T2', 1)");
+            Admin_Terminaux view = Ui.Show(new Admin_Terminaux());
+            DataGridView grid = Ui.Get<DataGridView>(view, "TerminauxGrid");
+            Button update = Ui.Get<Button>(view, "UpdateBtn");
+
+            update.Focus();
+            Ui.Press(grid, grid.GetCellDisplayRectangle(grid.Columns["Code"].Index, 0, false));
+            TextBox editor = (TextBox)grid.EditingControl;
+            Assert.True(editor.Focused);
+            Assert.Equal("T1", editor.SelectedText);
+            editor.SelectedText = "X";
+            update.Focus();
+            Ui.Press(grid, grid.GetCellDisplayRectangle(-1, 1, false));
+            Assert.True(grid.Focused);
+            typeof(DataGridView).GetMethod("ProcessDeleteKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Delete });
+            Ui.Click(view, "UpdateBtn");
+
+            Assert.Equal("1X", Ui.Scalar(db, "SELECT group_concat(ID || Code) FROM Terminaux"));
+        }
+
+        [Fact]
         public void A_column_width_and_sort_saved_on_leaving_come_back_in_a_new_view()
         {
             Ui.NewDatabase("INSERT INTO Armoire VALUES (1, 'A', 'Hall')", "INSERT INTO Armoire VALUES (2, 'B', 'Quai')");

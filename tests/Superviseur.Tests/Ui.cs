@@ -74,6 +74,15 @@ namespace Superviseur.Tests
             Get<ToolStripMenuItem>(frm, menu).PerformClick();
         }
 
+        /// <summary>Presses the mouse at the middle of the rectangle and releases it at the point given, or there.</summary>
+        public static void Press(Control control, System.Drawing.Rectangle at, System.Drawing.Point? release = null)
+        {
+            System.Drawing.Point down = new System.Drawing.Point(at.X + at.Width / 2, at.Y + at.Height / 2), up = release ?? down;
+            Call(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, down.X, down.Y, 0));
+            Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, up.X, up.Y, 0));
+            Application.DoEvents();
+        }
+
         public static T Show<T>(T view) where T : Control
         {
             Form host = new Form { Size = new System.Drawing.Size(900, 700) };

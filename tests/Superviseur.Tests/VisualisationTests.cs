@@ -37,6 +37,27 @@ namespace Superviseur.Tests
         }
 
         [Fact]
+        public void A_header_dropped_on_the_group_by_box_groups_the_rows_and_Reset_Regroupement_ends_it()
+        {
+            Ui.NewDatabase(Suivi("'" + Ui.Day(0) + "'", "'OK'"), Suivi("'" + Ui.Day(0) + "'", "'OK'").Replace(", 3, ", ", 1, "),
+                Suivi("'" + Ui.Day(0) + "'", "'KO'"));
+            Visualisation_Suivi view = Ui.Show(new Visualisation_Suivi());
+            DataGridView grid = Ui.Get<DataGridView>(view, "EtatGrid");
+            Label box = view.Controls.OfType<Label>().Single();
+            Button reset = Ui.Get<Button>(view, "ultraButton1");
+            Assert.Equal("Glisser l'en-tête de colonne pour regrouper", box.Text);
+            Assert.True(reset.Bottom <= grid.Top);
+
+            Ui.Press(grid, grid.GetCellDisplayRectangle(grid.Columns["ArmoireID"].Index, -1, false), new Point(box.Left + 10 - grid.Left, box.Top + 10 - grid.Top));
+            Assert.Equal("Armoire", box.Text);
+            Assert.Equal(new object[] { 1L, 3L, 3L }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ArmoireID"].Value));
+
+            Ui.Click(view, "ultraButton1");
+            Assert.Equal("Glisser l'en-tête de colonne pour regrouper", box.Text);
+            Assert.Equal(new object[] { 1L, 3L, 3L }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ArmoireID"].Value));
+        }
+
+        [Fact]
         public void Etat_courant_shows_the_terminals_taken_and_Rafraichir_reloads_them()
         {
             string db = Ui.NewDatabase("INSERT INTO EtatTerminaux VALUES (5, 'M07', 2, '" + Ui.Day(0) + "', '10:20:30')");
@@ -104,6 +125,7 @@ namespace Superviseur.Tests
             document.PrintController = pages;
             document.Print();
             Assert.True(pages.GetPreviewPageInfo().Length > 1);
+            Assert.True(pages.GetPreviewPageInfo()[0].Image.Width > pages.GetPreviewPageInfo()[0].Image.Height);
         }
     }
 }
