@@ -64,7 +64,7 @@ namespace Superviseur.Tests
             update.Focus();
             Ui.Press(grid, grid.GetCellDisplayRectangle(-1, 1, false));
             Assert.True(grid.Focused);
-            typeof(DataGridView).GetMethod("ProcessDeleteKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Delete });
+            Ui.Call(grid, "ProcessDeleteKey", Keys.Delete);
             Ui.Click(view, "UpdateBtn");
 
             Assert.Equal("1X", Ui.Scalar(db, "SELECT group_concat(ID || Code) FROM Terminaux"));
