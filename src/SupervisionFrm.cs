@@ -163,6 +163,7 @@ namespace Superviseur
             // A modal dialog, shown on its own. The view shown in ActionPanel is left as it is.
             Stylechooser styles = new Stylechooser();
             styles.ShowDialog();
+            styles.Dispose();
         }
         private void DisplayHistorique()
         {
@@ -224,13 +225,14 @@ namespace Superviseur
         /// </summary>
         private void SupervisionFrm_Load(object sender, EventArgs e)
         {
-            // Non-administrators lose the Administration, Archivage and Information menus. Only
-            // the Fichier and Visualisation menus stay available.
+            // Non-administrators lose the Administration, Archivage and Information menus and
+            // Generate Data. Only the Fichier and Visualisation menus stay available.
             if (!Program.isAdmin)
             {
                 this.administrationToolStripMenuItem.Visible = false;
                 this.archivageToolStripMenuItem.Visible = false;
                 this.informationToolStripMenuItem.Visible = false;
+                this.generateDataToolStripMenuItem.Visible = false;
             }
         }
         #endregion
@@ -307,12 +309,18 @@ namespace Superviseur
             SQLiteCommand command = new SQLiteCommand(sql);
             command.Connection = m_dbConnection;
             m_dbConnection.Open();
-            command.ExecuteNonQuery();
-            sql = "DELETE FROM ETATTERMINAUX";
-            command = new SQLiteCommand(sql);
-            command.Connection = m_dbConnection;
-            command.ExecuteNonQuery();
-            m_dbConnection.Close();
+            try
+            {
+                command.ExecuteNonQuery();
+                sql = "DELETE FROM ETATTERMINAUX";
+                command = new SQLiteCommand(sql);
+                command.Connection = m_dbConnection;
+                command.ExecuteNonQuery();
+            }
+            finally
+            {
+                m_dbConnection.Close();
+            }
         }
 
         private void archiverEtNettoyerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -375,6 +383,7 @@ namespace Superviseur
                 // LoadArchive is persisted along with the new password.
                 Superviseur.Properties.Settings.Default.Save();
             }
+            pwd.Dispose();
         }
 
 
@@ -416,11 +425,11 @@ namespace Superviseur
                 for (int j = 0; j < 100; j++)
                 {
                     
-                    command.Parameters.AddWithValue("@date",date);              
-                    command.Parameters.AddWithValue("@heure", heure);
-                    command.Parameters.AddWithValue("@Matdepose", "1");
-                    command.Parameters.AddWithValue("@dateDepose", date);
-                    command.Parameters.AddWithValue("@heureDepose", heure);
+                    command.Parameters["@date"].Value = date;
+                    command.Parameters["@heure"].Value = heure;
+                    command.Parameters["@Matdepose"].Value = "1";
+                    command.Parameters["@dateDepose"].Value = date;
+                    command.Parameters["@heureDepose"].Value = heure;
                     command.ExecuteNonQuery();
                 }
                 dtn = dtn.AddDays(-1);

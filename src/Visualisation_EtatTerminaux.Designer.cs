@@ -88,7 +88,7 @@ namespace Superviseur
             ultraGridColumn3.Width = 127;
             appearance6.TextHAlignAsString = "Center";
             ultraGridColumn4.CellAppearance = appearance6;
-            ultraGridColumn4.Format = "YYYY";
+            ultraGridColumn4.Format = "dd/MM/yyyy";
             appearance7.TextHAlignAsString = "Center";
             ultraGridColumn4.Header.Appearance = appearance7;
             ultraGridColumn4.Header.Caption = "Date de la prise";
@@ -96,7 +96,7 @@ namespace Superviseur
             ultraGridColumn4.Width = 120;
             appearance8.TextHAlignAsString = "Center";
             ultraGridColumn5.CellAppearance = appearance8;
-            ultraGridColumn5.Format = "yyyy";
+            ultraGridColumn5.Format = "HH:mm:ss";
             appearance9.TextHAlignAsString = "Center";
             ultraGridColumn5.Header.Appearance = appearance9;
             ultraGridColumn5.Header.Caption = "Heure de la prise";

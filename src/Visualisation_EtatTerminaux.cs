@@ -20,7 +20,7 @@ namespace Superviseur
         private void Visualisation_EtatTerminaux_Load(object sender, EventArgs e)
         {
             LoadData();
-            EtatGrid.DisplayLayout.Bands[0].PerformAutoResizeColumns(false, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.None);
+            EtatGrid.DisplayLayout.Bands[0].PerformAutoResizeColumns(false, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.AllRowsInBand);
         }
 
         public void LoadData()

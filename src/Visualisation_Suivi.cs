@@ -45,7 +45,7 @@ namespace Superviseur
             this.canUpdate = true;
             this.UpdateDateFilter();
             this.LoadData();
-            this.EtatGrid.DisplayLayout.Bands[0].PerformAutoResizeColumns(false, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.None);
+            this.EtatGrid.DisplayLayout.Bands[0].PerformAutoResizeColumns(false, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.AllRowsInBand);
         }
 
         private void UpdateDateFilter()

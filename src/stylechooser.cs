@@ -151,11 +151,13 @@ namespace Superviseur
 
 		#region CancelBtn Cick
 		/// <summary>
-		/// DialogResult.Cancel closes the form after this runs, so the previewed style is replaced
-		/// by the one captured at load.
+		/// Runs once the form is closed, by Annuler or by its title bar: unless Appliquer closed it,
+		/// the previewed style is replaced by the one captured at load.
 		/// </summary>
 		private void CancelBtn_Click(object sender, System.EventArgs e)
 		{
+			if ( this.DialogResult == DialogResult.OK )
+				return;
 			string StylePath = System.IO.Path.Combine( Application.StartupPath, "Styles" );
             // Assumes the style set name equals its file name without ".isl", the same rule
             // FillStyleList uses to build the names.
@@ -237,7 +239,6 @@ namespace Superviseur
             this.CancelBtn.Size = new System.Drawing.Size(83, 32);
             this.CancelBtn.TabIndex = 4;
             this.CancelBtn.Text = "Annuler";
-            this.CancelBtn.Click += new System.EventHandler(this.CancelBtn_Click);
             // 
             // ultraFormManager1
             // 
@@ -310,6 +311,7 @@ namespace Superviseur
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Sélection du style";
             this.Load += new System.EventHandler(this.Stylechooser_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CancelBtn_Click);
             ((System.ComponentModel.ISupportInitialize)(this.Styles)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraFormManager1)).EndInit();
             this.ResumeLayout(false);

@@ -24,7 +24,8 @@ namespace Superviseur.Tests
                 title = main.Text;
                 adminMenus = Ui.Get<ToolStripMenuItem>(main, "administrationToolStripMenuItem").Visible
                     && Ui.Get<ToolStripMenuItem>(main, "archivageToolStripMenuItem").Visible
-                    && Ui.Get<ToolStripMenuItem>(main, "informationToolStripMenuItem").Visible;
+                    && Ui.Get<ToolStripMenuItem>(main, "informationToolStripMenuItem").Visible
+                    && Ui.Get<ToolStripMenuItem>(main, "generateDataToolStripMenuItem").Available;
                 main.Close();
             });
 
@@ -63,6 +64,7 @@ namespace Superviseur.Tests
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "administrationToolStripMenuItem").Visible);
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "archivageToolStripMenuItem").Visible);
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "informationToolStripMenuItem").Visible);
+            Assert.False(Ui.Get<ToolStripMenuItem>(main, "generateDataToolStripMenuItem").Available);
             main.Dispose();
         }
 
