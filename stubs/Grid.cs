@@ -20,7 +20,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ScrollBounds { Default, ScrollToFill, ScrollToLastItem }
     public enum FixedRowStyle { Default, Bottom }
     public enum RowSelectorHeaderStyle { Default, None, SeparateElement }
-    public enum PerformAutoSizeType { None, AllRowsInBand }
+    public enum PerformAutoSizeType { AllRowsInBand }
     public enum HeaderClickAction { Default, SortMulti, SortSingle }
     public enum FilterUIType { Default, FilterRow }
     public enum CellClickAction { Default, EditAndSelectText, CellSelect }
@@ -448,10 +448,10 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnsCollection Columns { get; } = new ColumnsCollection();
         public UltraGridOverride Override { get; } = new UltraGridOverride();
 
-        /// <summary>Sizes the shown columns to their captions and, unless the type is None, to their values.</summary>
+        /// <summary>Sizes the shown columns to their captions and values.</summary>
         public void PerformAutoResizeColumns(bool sizeHiddenColumns, PerformAutoSizeType type)
         {
-            Grid?.AutoResizeColumns(type == PerformAutoSizeType.None ? DataGridViewAutoSizeColumnsMode.ColumnHeader : DataGridViewAutoSizeColumnsMode.AllCells);
+            Grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
         /// <summary>Ends the grouping; the rows keep the sort shown.</summary>
