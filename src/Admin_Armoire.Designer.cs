@@ -165,7 +165,7 @@ namespace Superviseur
             this.Controls.Add(this.UpdateBtn);
             this.Name = "Admin_Armoire";
             this.Size = new System.Drawing.Size(623, 599);
-            this.Load += new System.EventHandler(this.Admin_Terminaux_Load);
+            this.Load += new System.EventHandler(this.Admin_Armoire_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ArmoireGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.armoireBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.defaultDataSet)).EndInit();

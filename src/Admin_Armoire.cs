@@ -29,7 +29,7 @@ namespace Superviseur
 			armoireTableAdapter.Update(this.defaultDataSet.Armoire);
 		}
 
-        private void Admin_Terminaux_Load(object sender, EventArgs e)
+        private void Admin_Armoire_Load(object sender, EventArgs e)
         {
             LoadData();
         }
