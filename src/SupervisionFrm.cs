@@ -27,7 +27,7 @@ namespace Superviseur
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.MenuStrip FormMenu;
         private System.Windows.Forms.ToolStripMenuItem fichierToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem archiverToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exporterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem imprimerToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem quitterToolStripMenuItem;
@@ -39,7 +39,7 @@ namespace Superviseur
         private System.Windows.Forms.ToolStripMenuItem utilisateursToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem armoiresToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem archivageToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem archiverToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem archiverToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chargerUneArchiveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem utiliserBaseParDéfautToolStripMenuItem;
         private System.Windows.Forms.Panel ActionPanel;
@@ -241,7 +241,7 @@ namespace Superviseur
         /// Exports only the visualisation view currently shown. When an administration view is
         /// shown, nothing is exported.
         /// </summary>
-        private void archiverToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exporterToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (etatTerminaux != null && etatTerminaux.Visible)
                 etatTerminaux.Export();
@@ -260,7 +260,7 @@ namespace Superviseur
                 historique.Print();
             
         }
-        private void archiverToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void archiverToolStripMenuItem_Click(object sender, EventArgs e)
         {
             archive(true);
         }
@@ -456,7 +456,7 @@ namespace Superviseur
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SupervisionFrm));
             this.FormMenu = new System.Windows.Forms.MenuStrip();
             this.fichierToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.archiverToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exporterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.imprimerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.quitterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -469,7 +469,7 @@ namespace Superviseur
             this.utilisateursToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.armoiresToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.archivageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.archiverToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.archiverToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.archiverEtNettoyerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.chargerUneArchiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -504,7 +504,7 @@ namespace Superviseur
             // fichierToolStripMenuItem
             // 
             this.fichierToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.archiverToolStripMenuItem,
+            this.exporterToolStripMenuItem,
             this.imprimerToolStripMenuItem,
             this.toolStripSeparator1,
             this.quitterToolStripMenuItem,
@@ -513,12 +513,12 @@ namespace Superviseur
             this.fichierToolStripMenuItem.Size = new System.Drawing.Size(54, 20);
             this.fichierToolStripMenuItem.Text = "&Fichier";
             // 
-            // archiverToolStripMenuItem
+            // exporterToolStripMenuItem
             // 
-            this.archiverToolStripMenuItem.Name = "archiverToolStripMenuItem";
-            this.archiverToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.archiverToolStripMenuItem.Text = "Exporter";
-            this.archiverToolStripMenuItem.Click += new System.EventHandler(this.archiverToolStripMenuItem_Click);
+            this.exporterToolStripMenuItem.Name = "exporterToolStripMenuItem";
+            this.exporterToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.exporterToolStripMenuItem.Text = "Exporter";
+            this.exporterToolStripMenuItem.Click += new System.EventHandler(this.exporterToolStripMenuItem_Click);
             // 
             // imprimerToolStripMenuItem
             // 
@@ -603,7 +603,7 @@ namespace Superviseur
             // archivageToolStripMenuItem
             // 
             this.archivageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.archiverToolStripMenuItem1,
+            this.archiverToolStripMenuItem,
             this.archiverEtNettoyerToolStripMenuItem,
             this.toolStripSeparator2,
             this.chargerUneArchiveToolStripMenuItem,
@@ -612,12 +612,12 @@ namespace Superviseur
             this.archivageToolStripMenuItem.Size = new System.Drawing.Size(72, 20);
             this.archivageToolStripMenuItem.Text = "&Archivage";
             // 
-            // archiverToolStripMenuItem1
+            // archiverToolStripMenuItem
             // 
-            this.archiverToolStripMenuItem1.Name = "archiverToolStripMenuItem1";
-            this.archiverToolStripMenuItem1.Size = new System.Drawing.Size(194, 22);
-            this.archiverToolStripMenuItem1.Text = "Archiver";
-            this.archiverToolStripMenuItem1.Click += new System.EventHandler(this.archiverToolStripMenuItem1_Click);
+            this.archiverToolStripMenuItem.Name = "archiverToolStripMenuItem";
+            this.archiverToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
+            this.archiverToolStripMenuItem.Text = "Archiver";
+            this.archiverToolStripMenuItem.Click += new System.EventHandler(this.archiverToolStripMenuItem_Click);
             // 
             // archiverEtNettoyerToolStripMenuItem
             // 

@@ -48,7 +48,7 @@ namespace Superviseur.Tests
             string cleaned = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".s3db");
 
             Ui.AnswerFileDialog(copy);
-            Ui.MenuClick(main, "archiverToolStripMenuItem1");
+            Ui.MenuClick(main, "archiverToolStripMenuItem");
             Assert.Equal(1L, Ui.Scalar(db, "SELECT COUNT(*) FROM Suivi"));
             Ui.AnswerFileDialog(cleaned);
             Ui.MenuClick(main, "archiverEtNettoyerToolStripMenuItem");
