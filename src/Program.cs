@@ -73,8 +73,7 @@ namespace Superviseur
         /// </summary>
         private static void LoadFrench()
         {
-            ResourceCustomizer rc = null;
-            rc = Resources.Customizer;
+            ResourceCustomizer rc = Resources.Customizer;
 
             // Load FilterRow strings
             rc.SetCustomizedString("RowFilterDropDown_Operator_Contains", "Contient");
@@ -105,8 +104,6 @@ namespace Superviseur
             rc.SetCustomizedString("RowFilterLogicalOperator_Or", "OU");
             rc.SetCustomizedString("RowFilterPatternCaption", "Expression de recherche invalide");
             rc.SetCustomizedString("RowFilterPatternError", "Erreur d\'analyse de l\'expression {0}. Entrer une expression de recherche valide");
-            // This key is also set earlier with the same value, so the last call decides the text.
-            rc.SetCustomizedString("RowFilterLogicalOperator_And", "ET");
 
         }
 
