@@ -302,24 +302,23 @@ namespace Superviseur
         /// </summary>
         private void CleanDataBase()
         {
-            SQLiteConnection m_dbConnection;
-            m_dbConnection =
+            SQLiteConnection connection =
             new SQLiteConnection(Superviseur.Properties.Settings.Default.DefaultConnectionString);
             string sql = "DELETE FROM SUIVI";
             SQLiteCommand command = new SQLiteCommand(sql);
-            command.Connection = m_dbConnection;
-            m_dbConnection.Open();
+            command.Connection = connection;
+            connection.Open();
             try
             {
                 command.ExecuteNonQuery();
                 sql = "DELETE FROM ETATTERMINAUX";
                 command = new SQLiteCommand(sql);
-                command.Connection = m_dbConnection;
+                command.Connection = connection;
                 command.ExecuteNonQuery();
             }
             finally
             {
-                m_dbConnection.Close();
+                connection.Close();
             }
         }
 
@@ -342,13 +341,13 @@ namespace Superviseur
         }
         private void LoadArchive()
         {
-            OpenFileDialog sfd = new OpenFileDialog();
-            sfd.Filter = "Database (*.s3db)|*.s3db";
-            if (sfd.ShowDialog() == DialogResult.OK)
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "Database (*.s3db)|*.s3db";
+            if (ofd.ShowDialog() == DialogResult.OK)
             {
                 // The setting is changed in memory but not saved here. It stays in use until
                 // "Utiliser base par défaut" reloads the settings or the application exits.
-                Superviseur.Properties.Settings.Default["DefaultConnectionString"] = "data source=" + sfd.FileName;
+                Superviseur.Properties.Settings.Default["DefaultConnectionString"] = "data source=" + ofd.FileName;
                 this.RefreshConnectionString();
             }
         }
@@ -389,18 +388,14 @@ namespace Superviseur
 
         private void generateDataToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SQLiteConnection m_dbConnection = null;
-            if (m_dbConnection == null)
-            {
-                m_dbConnection =
-                new SQLiteConnection(Superviseur.Properties.Settings.Default.DefaultConnectionString);
-            }
-            m_dbConnection.Open();
+            SQLiteConnection connection =
+            new SQLiteConnection(Superviseur.Properties.Settings.Default.DefaultConnectionString);
+            connection.Open();
             string sql = "INSERT INTO SUIVI (TerminalID, MATPRISE,ARMOIREID,DATEPRISE,HEUREPRISE,MATDEPOSE,DATEDEPOSE,HEUREDEPOSE,PROCESS) VALUES";
             sql += "(@ID, @matricule, @armoireid, @date, @heure,@Matdepose,@dateDepose,@heureDepose,@process)";
                     
             SQLiteCommand command = new SQLiteCommand(sql);
-            command.Connection = m_dbConnection;
+            command.Connection = connection;
             command.Parameters.AddWithValue("@ID", "1");
             command.Parameters.AddWithValue("@matricule", "1");
             command.Parameters.AddWithValue("@armoireid", "1");
@@ -410,7 +405,7 @@ namespace Superviseur
             command.Parameters.AddWithValue("@dateDepose", DateTime.Now.ToString("yyyy-MM-dd"));
             command.Parameters.AddWithValue("@heureDepose", DateTime.Now.ToString("HH:mm:ss"));
             command.Parameters.AddWithValue("@process", "OK");
-            SQLiteTransaction tr = m_dbConnection.BeginTransaction();
+            SQLiteTransaction tr = connection.BeginTransaction();
             DateTime dtn = DateTime.Now;
 
             // Writes 1000 days of 100 rows each, 100,000 rows in all, under a single transaction
@@ -436,7 +431,7 @@ namespace Superviseur
             }
             tr.Commit();
 
-            m_dbConnection.Close();
+            connection.Close();
         }
 
         #region Designer code
