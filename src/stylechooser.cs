@@ -149,12 +149,12 @@ namespace Superviseur
 		}
 		#endregion //ApplyBtn Cick
 
-		#region CancelBtn Cick
+		#region Stylechooser FormClosed
 		/// <summary>
 		/// Runs once the form is closed, by Annuler or by its title bar: unless Appliquer closed it,
 		/// the previewed style is replaced by the one captured at load.
 		/// </summary>
-		private void CancelBtn_Click(object sender, System.EventArgs e)
+		private void Stylechooser_FormClosed(object sender, System.EventArgs e)
 		{
 			if ( this.DialogResult == DialogResult.OK )
 				return;
@@ -165,7 +165,7 @@ namespace Superviseur
 			StyleManager.Load( StylePath );
 			StyleManager.DefaultStyleSetName = DefaultStyle;
 		}
-		#endregion //CancelBtn Cick
+		#endregion //Stylechooser FormClosed
 		#endregion Event handlers
 
 		/// <summary>
@@ -311,7 +311,7 @@ namespace Superviseur
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Sélection du style";
             this.Load += new System.EventHandler(this.Stylechooser_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CancelBtn_Click);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Stylechooser_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.Styles)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraFormManager1)).EndInit();
             this.ResumeLayout(false);
