@@ -70,19 +70,19 @@ namespace Superviseur
             Infragistics.Win.Appearance appearance29 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance30 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance31 = new Infragistics.Win.Appearance();
-            this.EtatGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.SuiviGrid = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.suiviBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.defaultDataSet = new Superviseur.DefaultDataSet();
             this.RefreshBtn = new Infragistics.Win.Misc.UltraButton();
             this.suiviTableAdapter = new Superviseur.DefaultDataSetTableAdapters.SuiviTableAdapter();
-            this.EtatExporter = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter(this.components);
+            this.SuiviExporter = new Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter(this.components);
             this.ultraPanel1 = new Infragistics.Win.Misc.UltraPanel();
             this.DateFin = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.DateDebut = new Infragistics.Win.UltraWinEditors.UltraDateTimeEditor();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
-            this.ultraButton1 = new Infragistics.Win.Misc.UltraButton();
-            ((System.ComponentModel.ISupportInitialize)(this.EtatGrid)).BeginInit();
+            this.ResetGroupByBtn = new Infragistics.Win.Misc.UltraButton();
+            ((System.ComponentModel.ISupportInitialize)(this.SuiviGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.suiviBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.defaultDataSet)).BeginInit();
             this.ultraPanel1.ClientArea.SuspendLayout();
@@ -91,15 +91,15 @@ namespace Superviseur
             ((System.ComponentModel.ISupportInitialize)(this.DateDebut)).BeginInit();
             this.SuspendLayout();
             // 
-            // EtatGrid
+            // SuiviGrid
             // 
-            this.EtatGrid.DataSource = this.suiviBindingSource;
-            this.EtatGrid.DisplayLayout.AddNewBox.Prompt = " ";
-            this.EtatGrid.DisplayLayout.AddNewBox.Style = Infragistics.Win.UltraWinGrid.AddNewBoxStyle.Compact;
+            this.SuiviGrid.DataSource = this.suiviBindingSource;
+            this.SuiviGrid.DisplayLayout.AddNewBox.Prompt = " ";
+            this.SuiviGrid.DisplayLayout.AddNewBox.Style = Infragistics.Win.UltraWinGrid.AddNewBoxStyle.Compact;
             appearance1.BackColor = System.Drawing.SystemColors.Window;
             appearance1.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.EtatGrid.DisplayLayout.Appearance = appearance1;
-            this.EtatGrid.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            this.SuiviGrid.DisplayLayout.Appearance = appearance1;
+            this.SuiviGrid.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
             ultraGridBand1.AddButtonCaption = "Ajouter une armoire";
             appearance2.TextHAlignAsString = "Center";
             ultraGridColumn1.CellAppearance = appearance2;
@@ -176,77 +176,77 @@ namespace Superviseur
             ultraGridColumn9});
             appearance20.ForeColor = System.Drawing.Color.Black;
             ultraGridBand1.Override.HeaderAppearance = appearance20;
-            this.EtatGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
-            this.EtatGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.EtatGrid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            this.EtatGrid.DisplayLayout.EmptyRowSettings.ShowEmptyRows = true;
+            this.SuiviGrid.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.SuiviGrid.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.SuiviGrid.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.SuiviGrid.DisplayLayout.EmptyRowSettings.ShowEmptyRows = true;
             appearance21.BackColor = System.Drawing.SystemColors.ActiveBorder;
             appearance21.BackColor2 = System.Drawing.SystemColors.ControlDark;
             appearance21.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
             appearance21.BorderColor = System.Drawing.SystemColors.Window;
-            this.EtatGrid.DisplayLayout.GroupByBox.Appearance = appearance21;
+            this.SuiviGrid.DisplayLayout.GroupByBox.Appearance = appearance21;
             appearance22.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.EtatGrid.DisplayLayout.GroupByBox.BandLabelAppearance = appearance22;
-            this.EtatGrid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.EtatGrid.DisplayLayout.GroupByBox.Prompt = "Glisser l\'en-tête de colonne pour regrouper";
+            this.SuiviGrid.DisplayLayout.GroupByBox.BandLabelAppearance = appearance22;
+            this.SuiviGrid.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.SuiviGrid.DisplayLayout.GroupByBox.Prompt = "Glisser l\'en-tête de colonne pour regrouper";
             appearance23.BackColor = System.Drawing.SystemColors.ControlLightLight;
             appearance23.BackColor2 = System.Drawing.SystemColors.Control;
             appearance23.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
             appearance23.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.EtatGrid.DisplayLayout.GroupByBox.PromptAppearance = appearance23;
-            this.EtatGrid.DisplayLayout.MaxColScrollRegions = 1;
-            this.EtatGrid.DisplayLayout.MaxRowScrollRegions = 1;
+            this.SuiviGrid.DisplayLayout.GroupByBox.PromptAppearance = appearance23;
+            this.SuiviGrid.DisplayLayout.MaxColScrollRegions = 1;
+            this.SuiviGrid.DisplayLayout.MaxRowScrollRegions = 1;
             appearance24.BackColor = System.Drawing.SystemColors.Window;
             appearance24.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.EtatGrid.DisplayLayout.Override.ActiveCellAppearance = appearance24;
+            this.SuiviGrid.DisplayLayout.Override.ActiveCellAppearance = appearance24;
             appearance25.BackColor = System.Drawing.SystemColors.Highlight;
             appearance25.ForeColor = System.Drawing.SystemColors.HighlightText;
-            this.EtatGrid.DisplayLayout.Override.ActiveRowAppearance = appearance25;
-            this.EtatGrid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
-            this.EtatGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
-            this.EtatGrid.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
-            this.EtatGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
-            this.EtatGrid.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.EtatGrid.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.SuiviGrid.DisplayLayout.Override.ActiveRowAppearance = appearance25;
+            this.SuiviGrid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            this.SuiviGrid.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.SuiviGrid.DisplayLayout.Override.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
+            this.SuiviGrid.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.SuiviGrid.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.SuiviGrid.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance26.BackColor = System.Drawing.SystemColors.Window;
-            this.EtatGrid.DisplayLayout.Override.CardAreaAppearance = appearance26;
+            this.SuiviGrid.DisplayLayout.Override.CardAreaAppearance = appearance26;
             appearance27.BorderColor = System.Drawing.Color.Silver;
             appearance27.ForeColor = System.Drawing.Color.Black;
             appearance27.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.EtatGrid.DisplayLayout.Override.CellAppearance = appearance27;
-            this.EtatGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
-            this.EtatGrid.DisplayLayout.Override.CellPadding = 0;
-            this.EtatGrid.DisplayLayout.Override.FilterUIType = Infragistics.Win.UltraWinGrid.FilterUIType.FilterRow;
-            this.EtatGrid.DisplayLayout.Override.FixedRowStyle = Infragistics.Win.UltraWinGrid.FixedRowStyle.Bottom;
+            this.SuiviGrid.DisplayLayout.Override.CellAppearance = appearance27;
+            this.SuiviGrid.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.CellSelect;
+            this.SuiviGrid.DisplayLayout.Override.CellPadding = 0;
+            this.SuiviGrid.DisplayLayout.Override.FilterUIType = Infragistics.Win.UltraWinGrid.FilterUIType.FilterRow;
+            this.SuiviGrid.DisplayLayout.Override.FixedRowStyle = Infragistics.Win.UltraWinGrid.FixedRowStyle.Bottom;
             appearance28.BackColor = System.Drawing.SystemColors.Control;
             appearance28.BackColor2 = System.Drawing.SystemColors.ControlDark;
             appearance28.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
             appearance28.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
             appearance28.BorderColor = System.Drawing.SystemColors.Window;
-            this.EtatGrid.DisplayLayout.Override.GroupByRowAppearance = appearance28;
+            this.SuiviGrid.DisplayLayout.Override.GroupByRowAppearance = appearance28;
             appearance29.TextHAlignAsString = "Left";
-            this.EtatGrid.DisplayLayout.Override.HeaderAppearance = appearance29;
-            this.EtatGrid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortSingle;
-            this.EtatGrid.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
+            this.SuiviGrid.DisplayLayout.Override.HeaderAppearance = appearance29;
+            this.SuiviGrid.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortSingle;
+            this.SuiviGrid.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsXPCommand;
             appearance30.BackColor = System.Drawing.SystemColors.Window;
             appearance30.BorderColor = System.Drawing.Color.Silver;
-            this.EtatGrid.DisplayLayout.Override.RowAppearance = appearance30;
-            this.EtatGrid.DisplayLayout.Override.RowSelectorHeaderStyle = Infragistics.Win.UltraWinGrid.RowSelectorHeaderStyle.None;
-            this.EtatGrid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.True;
+            this.SuiviGrid.DisplayLayout.Override.RowAppearance = appearance30;
+            this.SuiviGrid.DisplayLayout.Override.RowSelectorHeaderStyle = Infragistics.Win.UltraWinGrid.RowSelectorHeaderStyle.None;
+            this.SuiviGrid.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.True;
             appearance31.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.EtatGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance31;
-            this.EtatGrid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToLastItem;
-            this.EtatGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.EtatGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            this.EtatGrid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.EtatGrid.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.EtatGrid.Location = new System.Drawing.Point(0, 32);
-            this.EtatGrid.Name = "EtatGrid";
-            this.EtatGrid.Size = new System.Drawing.Size(838, 702);
-            this.EtatGrid.TabIndex = 4;
-            this.EtatGrid.Text = "ultraGrid1";
-            this.EtatGrid.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.EtatGrid_InitializeLayout);
-            this.EtatGrid.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.EtatGrid_InitializeRow);
+            this.SuiviGrid.DisplayLayout.Override.TemplateAddRowAppearance = appearance31;
+            this.SuiviGrid.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToLastItem;
+            this.SuiviGrid.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.SuiviGrid.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.SuiviGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SuiviGrid.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.SuiviGrid.Location = new System.Drawing.Point(0, 32);
+            this.SuiviGrid.Name = "SuiviGrid";
+            this.SuiviGrid.Size = new System.Drawing.Size(838, 702);
+            this.SuiviGrid.TabIndex = 4;
+            this.SuiviGrid.Text = "ultraGrid1";
+            this.SuiviGrid.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.SuiviGrid_InitializeLayout);
+            this.SuiviGrid.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.SuiviGrid_InitializeRow);
             // 
             // suiviBindingSource
             // 
@@ -271,12 +271,12 @@ namespace Superviseur
             // 
             this.suiviTableAdapter.ClearBeforeFill = true;
             // 
-            // EtatExporter
+            // SuiviExporter
             // 
-            this.EtatExporter.DefaultWorkbookPaletteMode = Infragistics.Documents.Excel.WorkbookPaletteMode.StandardPalette;
-            this.EtatExporter.HeaderRowExporting += new Infragistics.Win.UltraWinGrid.ExcelExport.HeaderRowExportingEventHandler(this.EtatExporter_HeaderRowExporting);
-            this.EtatExporter.HeaderCellExporting += new Infragistics.Win.UltraWinGrid.ExcelExport.HeaderCellExportingEventHandler(this.EtatExporter_HeaderCellExporting);
-            this.EtatExporter.EndExport += new Infragistics.Win.UltraWinGrid.ExcelExport.EndExportEventHandler(this.EtatExporter_EndExport);
+            this.SuiviExporter.DefaultWorkbookPaletteMode = Infragistics.Documents.Excel.WorkbookPaletteMode.StandardPalette;
+            this.SuiviExporter.HeaderRowExporting += new Infragistics.Win.UltraWinGrid.ExcelExport.HeaderRowExportingEventHandler(this.SuiviExporter_HeaderRowExporting);
+            this.SuiviExporter.HeaderCellExporting += new Infragistics.Win.UltraWinGrid.ExcelExport.HeaderCellExportingEventHandler(this.SuiviExporter_HeaderCellExporting);
+            this.SuiviExporter.EndExport += new Infragistics.Win.UltraWinGrid.ExcelExport.EndExportEventHandler(this.SuiviExporter_EndExport);
             // 
             // ultraPanel1
             // 
@@ -333,26 +333,26 @@ namespace Superviseur
             this.ultraLabel1.TabIndex = 1;
             this.ultraLabel1.Text = "Début:";
             // 
-            // ultraButton1
+            // ResetGroupByBtn
             // 
-            this.ultraButton1.Location = new System.Drawing.Point(454, 39);
-            this.ultraButton1.Name = "ultraButton1";
-            this.ultraButton1.Size = new System.Drawing.Size(134, 22);
-            this.ultraButton1.TabIndex = 4;
-            this.ultraButton1.Text = "Reset Regroupement";
-            this.ultraButton1.Click += new System.EventHandler(this.ultraButton1_Click);
+            this.ResetGroupByBtn.Location = new System.Drawing.Point(454, 39);
+            this.ResetGroupByBtn.Name = "ResetGroupByBtn";
+            this.ResetGroupByBtn.Size = new System.Drawing.Size(134, 22);
+            this.ResetGroupByBtn.TabIndex = 4;
+            this.ResetGroupByBtn.Text = "Reset Regroupement";
+            this.ResetGroupByBtn.Click += new System.EventHandler(this.ResetGroupByBtn_Click);
             // 
             // Visualisation_Suivi
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.ultraButton1);
-            this.Controls.Add(this.EtatGrid);
+            this.Controls.Add(this.ResetGroupByBtn);
+            this.Controls.Add(this.SuiviGrid);
             this.Controls.Add(this.ultraPanel1);
             this.Name = "Visualisation_Suivi";
             this.Size = new System.Drawing.Size(838, 734);
             this.Load += new System.EventHandler(this.Visualisation_Suivi_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.EtatGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SuiviGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.suiviBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.defaultDataSet)).EndInit();
             this.ultraPanel1.ClientArea.ResumeLayout(false);
@@ -366,17 +366,17 @@ namespace Superviseur
 
         #endregion
 
-        private Infragistics.Win.UltraWinGrid.UltraGrid EtatGrid;
+        private Infragistics.Win.UltraWinGrid.UltraGrid SuiviGrid;
         private System.Windows.Forms.BindingSource suiviBindingSource;
         private DefaultDataSet defaultDataSet;
         private Superviseur.DefaultDataSetTableAdapters.SuiviTableAdapter suiviTableAdapter;
         private Infragistics.Win.Misc.UltraButton RefreshBtn;
-        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter EtatExporter;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter SuiviExporter;
         private Infragistics.Win.Misc.UltraPanel ultraPanel1;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor DateFin;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor DateDebut;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.Misc.UltraButton ultraButton1;
+        private Infragistics.Win.Misc.UltraButton ResetGroupByBtn;
     }
 }

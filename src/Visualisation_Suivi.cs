@@ -34,7 +34,7 @@ namespace Superviseur
             // and rows are not duplicated. This reuses the select command set in LoadData, so
             // LoadData must have run first.
             this.suiviTableAdapter.Fill(this.defaultDataSet.Suivi);
-            this.EtatGrid.UpdateData();
+            this.SuiviGrid.UpdateData();
             this.Cursor = System.Windows.Forms.Cursors.Arrow;
         }
 
@@ -45,7 +45,7 @@ namespace Superviseur
             this.canUpdate = true;
             this.UpdateDateFilter();
             this.LoadData();
-            this.EtatGrid.DisplayLayout.Bands[0].PerformAutoResizeColumns(false, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.AllRowsInBand);
+            this.SuiviGrid.DisplayLayout.Bands[0].PerformAutoResizeColumns(false, Infragistics.Win.UltraWinGrid.PerformAutoSizeType.AllRowsInBand);
         }
 
         private void UpdateDateFilter()
@@ -71,11 +71,11 @@ namespace Superviseur
             this.Cursor = System.Windows.Forms.Cursors.Arrow;
         }
 
-        private void EtatGrid_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
+        private void SuiviGrid_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             // The saved layout is applied first, so the date and time formats set below always
             // override whatever the preset holds.
-            Program.LoadPreset("Historique.xml", this.EtatGrid);
+            Program.LoadPreset("Historique.xml", this.SuiviGrid);
 
             e.Layout.Bands[0].Columns["HeurePrise"].Format = "HH:mm:ss";
             e.Layout.Bands[0].Columns["DatePrise"].Format = "dd/MM/yyyy";
@@ -85,10 +85,10 @@ namespace Superviseur
 
         public void SavePreset()
         {
-            Program.SavePreset("Historique.xml", this.EtatGrid);
+            Program.SavePreset("Historique.xml", this.SuiviGrid);
         }
 
-        private void EtatGrid_InitializeRow(object sender, InitializeRowEventArgs e)
+        private void SuiviGrid_InitializeRow(object sender, InitializeRowEventArgs e)
         {
             // Any Process value other than exactly "OK" marks the row as failed, including empty
             // values and different casing.
@@ -113,7 +113,7 @@ namespace Superviseur
             {
                 try
                 {
-                    this.EtatExporter.Export(this.EtatGrid, fichier.FileName);
+                    this.SuiviExporter.Export(this.SuiviGrid, fichier.FileName);
                 }
                 catch(Exception)
                 {
@@ -124,11 +124,11 @@ namespace Superviseur
             }
         }
 
-        private void EtatExporter_HeaderRowExporting(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.HeaderRowExportingEventArgs e)
+        private void SuiviExporter_HeaderRowExporting(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.HeaderRowExportingEventArgs e)
         {
         }
 
-        private void EtatExporter_EndExport(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.EndExportEventArgs e)
+        private void SuiviExporter_EndExport(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.EndExportEventArgs e)
         {
             e.CurrentWorksheet.Name = "Historique";
         }
@@ -139,7 +139,7 @@ namespace Superviseur
             doc.DefaultPageSettings.Landscape = true;
             doc.DocumentName = "Historique";
             doc.DefaultPageSettings.PrinterResolution.Kind = PrinterResolutionKind.High;
-            this.EtatGrid.PrintPreview(this.EtatGrid.DisplayLayout, doc);
+            this.SuiviGrid.PrintPreview(this.SuiviGrid.DisplayLayout, doc);
         }
 
         private void DateDebut_ValueChanged(object sender, EventArgs e)
@@ -150,13 +150,13 @@ namespace Superviseur
         {
         }
 
-        private void ultraButton1_Click(object sender, EventArgs e)
+        private void ResetGroupByBtn_Click(object sender, EventArgs e)
         {
             // Only the grouping is cleared, while sorting and filters stay as they are.
-            this.EtatGrid.DisplayLayout.Bands[0].ClearGroupByColumns();
+            this.SuiviGrid.DisplayLayout.Bands[0].ClearGroupByColumns();
         }
 
-        private void EtatExporter_HeaderCellExporting(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.HeaderCellExportingEventArgs e)
+        private void SuiviExporter_HeaderCellExporting(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.HeaderCellExportingEventArgs e)
         {
             e.GridHeader.Appearance.ForeColor = Color.Black;
         }

@@ -33,9 +33,9 @@ namespace Superviseur.Tests
             return main;
         }
 
-        static int Rows(SupervisionFrm main, string view)
+        static int Rows(SupervisionFrm main, string view, string grid)
         {
-            return Ui.Get<DataGridView>(Ui.Get<UserControl>(main, view), "EtatGrid").RowCount;
+            return Ui.Get<DataGridView>(Ui.Get<UserControl>(main, view), grid).RowCount;
         }
 
         [Fact]
@@ -60,8 +60,8 @@ namespace Superviseur.Tests
             }
             Assert.Equal(0L, Ui.Scalar(db, "SELECT COUNT(*) FROM Suivi"));
             Assert.Equal(0L, Ui.Scalar(db, "SELECT COUNT(*) FROM EtatTerminaux"));
-            Assert.Equal(0, Rows(main, "historique"));
-            Assert.Equal(0, Rows(main, "etatTerminaux"));
+            Assert.Equal(0, Rows(main, "historique", "SuiviGrid"));
+            Assert.Equal(0, Rows(main, "etatTerminaux", "EtatGrid"));
             main.Dispose();
         }
 
@@ -77,13 +77,13 @@ namespace Superviseur.Tests
                 SupervisionFrm main = ShowViews();
                 Ui.AnswerFileDialog(archive);
                 Ui.MenuClick(main, "chargerUneArchiveToolStripMenuItem");
-                Assert.Equal(1, Rows(main, "historique"));
-                Assert.Equal(1, Rows(main, "etatTerminaux"));
+                Assert.Equal(1, Rows(main, "historique", "SuiviGrid"));
+                Assert.Equal(1, Rows(main, "etatTerminaux", "EtatGrid"));
 
                 Ui.MenuClick(main, "utiliserBaseParDéfautToolStripMenuItem");
                 Assert.Equal("data source=" + live, Settings.Default.DefaultConnectionString);
-                Assert.Equal(0, Rows(main, "historique"));
-                Assert.Equal(0, Rows(main, "etatTerminaux"));
+                Assert.Equal(0, Rows(main, "historique", "SuiviGrid"));
+                Assert.Equal(0, Rows(main, "etatTerminaux", "EtatGrid"));
                 main.Dispose();
             }
             finally

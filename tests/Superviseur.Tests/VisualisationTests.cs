@@ -22,7 +22,7 @@ namespace Superviseur.Tests
             Ui.NewDatabase(Suivi("'" + Ui.Day(0) + "'", "'OK'"), Suivi("'" + Ui.Day(0) + "'", "'KO'"),
                 Suivi("'" + Ui.Day(0) + "'", "NULL"), Suivi("'" + Ui.Day(3) + "'", "'OK'"), Suivi("NULL", "'OK'"));
             Visualisation_Suivi view = Ui.Show(new Visualisation_Suivi());
-            DataGridView grid = Ui.Get<DataGridView>(view, "EtatGrid");
+            DataGridView grid = Ui.Get<DataGridView>(view, "SuiviGrid");
 
             Assert.Equal(3, grid.RowCount);
             Assert.Equal("Date de dépose", grid.Columns["DateDepose"].HeaderText);
@@ -42,9 +42,9 @@ namespace Superviseur.Tests
             Ui.NewDatabase(Suivi("'" + Ui.Day(0) + "'", "'OK'"), Suivi("'" + Ui.Day(0) + "'", "'OK'").Replace(", 3, ", ", 1, "),
                 Suivi("'" + Ui.Day(0) + "'", "'KO'"));
             Visualisation_Suivi view = Ui.Show(new Visualisation_Suivi());
-            DataGridView grid = Ui.Get<DataGridView>(view, "EtatGrid");
+            DataGridView grid = Ui.Get<DataGridView>(view, "SuiviGrid");
             Label box = view.Controls.OfType<Label>().Single();
-            Button reset = Ui.Get<Button>(view, "ultraButton1");
+            Button reset = Ui.Get<Button>(view, "ResetGroupByBtn");
             Assert.Equal("Glisser l'en-tête de colonne pour regrouper", box.Text);
             Assert.True(reset.Bottom <= grid.Top);
 
@@ -52,7 +52,7 @@ namespace Superviseur.Tests
             Assert.Equal("Armoire", box.Text);
             Assert.Equal(new object[] { 1L, 3L, 3L }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ArmoireID"].Value));
 
-            Ui.Click(view, "ultraButton1");
+            Ui.Click(view, "ResetGroupByBtn");
             Assert.Equal("Glisser l'en-tête de colonne pour regrouper", box.Text);
             Assert.Equal(new object[] { 1L, 3L, 3L }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ArmoireID"].Value));
         }
